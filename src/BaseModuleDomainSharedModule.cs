@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace FENTEVIO.BaseModule;
+
+public class BaseModuleDomainSharedModule : AbpModule
+{
+}
